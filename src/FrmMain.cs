@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using CefSharp;
+using CefSharp.WinForms;
+using CrmPlus.Models;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.FluentDesignSystem;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using Newtonsoft.Json;
+using Cursor = System.Windows.Forms.Cursor;
+
+namespace CrmPlus
+{
+    public partial class FrmMain : FluentDesignForm
+    {
+        private PictureBox pbToggle;
+        /// <summary>
+        /// Static, so the value is shared by every instance of the form; the remote settings file
+        /// overwrites it in the constructor.
+        /// </summary>
+        private static string _defaultUrl;
+        private static string _url;
+
+        public FrmMain()
+        {
+            InitializeComponent();
+            _defaultUrl = "http://cdn.crmhost.example/";
+            Text = "CrmPlus";
+
+            // CEF Initialize 
+            var settings = new CefSettings();
+            // CefSharp has to be initialized before any ChromiumWebBrowser is created in Navigate.
+            Cef.Initialize(settings);
+            Cef.EnableHighDPISupport();
+            using (var client = new WebClient())
+            {
+                // This download runs synchronously on the UI thread before the form is shown, and
+                // nothing here catches a network failure, so a failure propagates out of the
+                // constructor.
+                var json = client.DownloadData("https://cdn.crmhost.example/desktop/settings.json");
+                var options = JsonConvert.DeserializeObject<Settings>(Encoding.UTF8.GetString(json));
+                lblVersion.Caption = "v" + options.Version + " (" + options.VersionDate + ")";
+                Text = options.Title;
+                // The settings file's Url replaces the hard-coded address set above; a null Url
+                // leaves _defaultUrl null.
+                _defaultUrl = options.Url;
+            }
+
+            // This runs after the settings load, so the list box is filled only once _defaultUrl
+            // is final.
+            GetUrlList();
+
+            // initial visibles
+            pbToggle.Left = 0;
+            pbToggle.Visible = false;
+            pnlLeft.Visible = false;
+            pnlSettings.BackColor = BackColor;
+            peIcon.BackColor = BackColor;
+            lbLinks.BackColor = BackColor;
+            lbLinks.Visible = true;
+            meLinks.Visible = false;
+        }
+
+        protected void OnTitlebarClick(Point pos)
+        {
+        }
+
+        // WndProc will be called for every message sent to the form
+        protected override void WndProc(ref Message m)
+        {
+            // 0x00A4 is WM_NCRBUTTONDOWN, a right click in the non-client area. It is handled here
+            // and not passed to base.WndProc, so the default window procedure never sees it.
+            if (m.Msg == 0x00A4)
+            {
+                // A titlebar has been right-clicked
+                // Convert screen coordinates to point
+                var pos = new Point(m.LParam.ToInt32());
+                // Pass them to OnTitlebarClick function
+                OnTitlebarClick(pos);
+            }
+            else
+            {
+                // Call DefWndProc (default window procedure)
+                base.WndProc(ref m);
+            }
+        }
+
+        private void Navigate()
+        {
+            // Clearing the panel removes the previous browser before a new one is added, so only
+            // one browser is ever docked in the panel.
+            pnlRight.Controls.Clear();
+            // A value without an http or https scheme, including an empty one, falls back to
+            // _defaultUrl. A null _url makes Regex.IsMatch throw.
+            if (!Regex.IsMatch(_url, @"^https?://"))
+            {
+                _url = _defaultUrl;
+            }
+            var chromeBrowser = new ChromiumWebBrowser(_url + "?crm", null)
+            {Dock = DockStyle.Fill, ContextMenu = null};
+            pnlRight.Controls.Add(chromeBrowser);
+        }
+
+        private void pbToggle_Click(object sender, EventArgs e)
+        {
+            pnlLeft.Visible = !pnlLeft.Visible;
+        }
+
+        #region Events
+
+        private void GetUrlList()
+        {
+            try
+            {
+                var urlListKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\CrmViewer");
+
+                if (urlListKey == null) return;
+                // The list is stored as a single string with one URL per line. GetValue returns
+                // null when "UrlList" is absent, so ToString throws, and the catch shows that
+                // message.
+                meLinks.Text = urlListKey.GetValue("UrlList").ToString().Trim();
+                lbLinks.DataSource = meLinks.Text
+                    .Split(new string[] {Environment.NewLine}, StringSplitOptions.RemoveEmptyEntries);
+                urlListKey.Close();
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message);
+            }
+        }
+
+        private void SaveUrlList()
+        {
+            try
+            {
+                var urlListKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\CrmViewer");
+                if (urlListKey == null) return;
+                urlListKey.SetValue("UrlList", meLinks.Text);
+                urlListKey.Close();
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message);
+            }
+        }
+
+        #endregion
+
+        private void FrmMain_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Minimized)
+            {
+                Hide();
+            }
+
+            pnlLeft.Height = pnlRight.Height;
+            pnlLeft.Top = pnlRight.Top;
+            pnlSettings.Height = Height - pnlRight.Height;
+            lblSettings.Height = pnlSettings.Height;
+
+            // This centres the toggle vertically using only half its height. For example, with a
+            // 623 panel and a 60 toggle, the result is (623 - 30) / 2 = 296.
+            pbToggle.Top = (pnlRight.Height - pbToggle.Height / 2) / 2;
+        }
+
+        private void pbToggle_MouseEnter(object sender, EventArgs e)
+        {
+            pbToggle.BackColor = Color.Crimson;
+        }
+
+        private void pbToggle_MouseLeave(object sender, EventArgs e)
+        {
+            pbToggle.BackColor = Color.Gainsboro;
+        }
+
+        private void lblSettings_Click(object sender, EventArgs e)
+        {
+            pnlLeft.Visible = !pnlLeft.Visible;
+        }
+
+        private void peIcon_Click(object sender, EventArgs e)
+        {
+            pnlLeft.Visible = !pnlLeft.Visible;
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            if (!meLinks.Visible)
+            {
+                lbLinks.Visible = false;
+                meLinks.Visible = true;
+                btnAdd.Text = @"Kaydet";
+                btnClose.Text = @"İptal";
+            }
+            else
+            {
+                // The list is rebound from the memo's lines before saving, so the list box and the
+                // registry value stay in the same state.
+                lbLinks.DataSource = meLinks.Lines;
+                lbLinks.Visible = true;
+                meLinks.Visible = false;
+                btnAdd.Text = @"Ekle / Düzenle";
+                btnClose.Text = @"Kapat";
+                SaveUrlList();
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            lbLinks.Visible = true;
+            meLinks.Visible = false;
+            pnlLeft.Visible = false;
+            btnAdd.Text = @"Ekle / Düzenle";
+            btnClose.Text = @"Kapat";
+        }
+
+        private void lbLinks_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lbLinks.SelectedItem == null) return;
+            var url = lbLinks.SelectedItem.ToString().Trim();
+            // The && binds tighter than ||, so the method returns when the URL is already shown or
+            // when it lacks an http or https scheme.
+            if (!string.IsNullOrEmpty(_url) && url == _url || !Regex.IsMatch(url, @"^https?://")) return;
+            pnlLeft.Visible = false;
+            _url = url;
+            Navigate();
+        }
+
+        private void GetNotifications()
+        {
+            while (true)
+            {
+                var notificationList = new List<Notification>();
+                using (var client = new WebClient {Encoding = Encoding.UTF8})
+                {
+                    // Every list entry is polled. Failures are written to the console and skipped,
+                    // so one bad address does not stop the others.
+                    foreach (string link in lbLinks.Items)
+                    {
+                        try
+                        {
+                            var json = client.DownloadString(link + "/notification");
+                            var notifications = JsonConvert.DeserializeObject<Notifications>(json);
+                            // Only a notification not already collected in this round is added,
+                            // using reference inequality.
+                            foreach (var notif in notifications.notifications.Where(notification => notificationList
+                                .All(x => x != notification)))
+                            {
+                                notificationList.Add(notif);
+                            }
+                        }
+                        catch (Exception x)
+                        {
+                            Console.WriteLine(x.Message);
+                        }
+                    }
+                }
+
+                foreach (var notification in notificationList)
+                {
+                    notifyIcon1.BalloonTipTitle = notification.title;
+                    notifyIcon1.BalloonTipText = notification.detail;
+                    notifyIcon1.BalloonTipIcon = ToolTipIcon.None;
+                    notifyIcon1.ShowBalloonTip(3000);
+                    // The 3-second sleep matches the balloon's 3000 ms timeout, so balloons are
+                    // shown one after another.
+                    Thread.Sleep(TimeSpan.FromSeconds(3));
+                }
+
+                Thread.Sleep(TimeSpan.FromMinutes(5));
+            }
+        }
+
+        private void notifyIcon1_DoubleClick(object sender, EventArgs e)
+        {
+            if (!Visible)
+            {
+                WindowState = FormWindowState.Maximized;
+                Show();
+                Activate();
+            }
+            else
+            {
+                Hide();
+            }
+        }
+
+        private void btnCalculator_Click(object sender, EventArgs e)
+        {
+            ProcessStart("calc");
+        }
+
+        private void btnBrowser_Click(object sender, EventArgs e)
+        {
+            ProcessStart("http://www.google.com");
+        }
+
+        private static void ProcessStart(string process)
+        {
+            try
+            {
+                // Process.Start opens a URL with the default browser through the shell; errors are
+                // only logged to the console.
+                System.Diagnostics.Process.Start(process);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
+        }
+
+        private void btnAbout_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var frmAbout = new FrmAbout();
+            var result = frmAbout.ShowDialog(this);
+        }
+
+        private void lbLinks_Click(object sender, EventArgs e)
+        {
+            pnlLeft.Visible = false;
+        }
+    }
+}
