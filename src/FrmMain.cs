@@ -45,7 +45,7 @@ namespace CrmPlus
                 // This download runs synchronously on the UI thread before the form is shown, and
                 // nothing here catches a network failure, so a failure propagates out of the
                 // constructor.
-                var json = client.DownloadData("https://cdn.crmhost.example/desktop/settings.json");
+                var json = client.DownloadData(System.Configuration.ConfigurationManager.AppSettings["SettingsUrl"]);
                 var options = JsonConvert.DeserializeObject<Settings>(Encoding.UTF8.GetString(json));
                 lblVersion.Caption = "v" + options.Version + " (" + options.VersionDate + ")";
                 Text = options.Title;
