@@ -28,6 +28,7 @@ namespace CrmPlus
         /// </summary>
         private static string _defaultUrl;
         private static string _url;
+        private SynchronizationContext _uiContext;
 
         public FrmMain()
         {
@@ -57,6 +58,10 @@ namespace CrmPlus
             // This runs after the settings load, so the list box is filled only once _defaultUrl
             // is final.
             GetUrlList();
+            // The links' notifications are polled for the window's whole life, on a background thread
+            // that does not keep the program alive after the window closes.
+            _uiContext = SynchronizationContext.Current;
+            new Thread(GetNotifications) {IsBackground = true}.Start();
 
             // initial visibles
             pbToggle.Left = 0;
@@ -166,9 +171,9 @@ namespace CrmPlus
             pnlSettings.Height = Height - pnlRight.Height;
             lblSettings.Height = pnlSettings.Height;
 
-            // This centres the toggle vertically using only half its height. For example, with a
-            // 623 panel and a 60 toggle, the result is (623 - 30) / 2 = 296.
-            pbToggle.Top = (pnlRight.Height - pbToggle.Height / 2) / 2;
+            // This centres the toggle vertically on the right panel. For example, with a 623 panel
+            // and a 60 toggle, the result is (623 - 60) / 2 = 281.
+            pbToggle.Top = (pnlRight.Height - pbToggle.Height) / 2;
         }
 
         private void pbToggle_MouseEnter(object sender, EventArgs e)
@@ -250,9 +255,9 @@ namespace CrmPlus
                             var json = client.DownloadString(link + "/notification");
                             var notifications = JsonConvert.DeserializeObject<Notifications>(json);
                             // Only a notification not already collected in this round is added,
-                            // using reference inequality.
+                            // comparing its title and detail.
                             foreach (var notif in notifications.notifications.Where(notification => notificationList
-                                .All(x => x != notification)))
+                                .All(x => x.title != notification.title || x.detail != notification.detail)))
                             {
                                 notificationList.Add(notif);
                             }
@@ -269,7 +274,8 @@ namespace CrmPlus
                     notifyIcon1.BalloonTipTitle = notification.title;
                     notifyIcon1.BalloonTipText = notification.detail;
                     notifyIcon1.BalloonTipIcon = ToolTipIcon.None;
-                    notifyIcon1.ShowBalloonTip(3000);
+                    // The balloon is shown from the window's thread, whose message loop draws and closes it.
+                    _uiContext.Post(state => notifyIcon1.ShowBalloonTip(3000), null);
                     // The 3-second sleep matches the balloon's 3000 ms timeout, so balloons are
                     // shown one after another.
                     Thread.Sleep(TimeSpan.FromSeconds(3));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -157,7 +158,7 @@ namespace CrmPlus.Tests
         [Fact]
         public void SelectingLink_OpensItAlone_UnlessOpenAlreadyOrNotHttp()
         {
-            using (var form = Start(Server + "a", Server + "b", "ftp://host"))
+            using (var form = Start(Server + "a", Server + "b", "crm"))
             {
                 var list = Get<ListBox>(form, "lbLinks");
                 var right = Get<Control>(form, "pnlRight");
@@ -239,6 +240,27 @@ namespace CrmPlus.Tests
                 var left = Get<Control>(form, "pnlLeft");
                 Assert.Equal((right.Top, right.Height), (left.Top, left.Height));
                 Assert.Equal(Get<Control>(form, "fluentDesignFormControl1").Height, Get<Control>(form, "pnlSettings").Height);
+                var toggle = Get<Control>(form, "pbToggle");
+                Assert.Equal((right.Height - toggle.Height) / 2, toggle.Top);
+            }
+        }
+
+        [Fact]
+        public void Notifications_EachDistinctShownOnce_FailingLinkSkipped()
+        {
+            // crm1 gives A and B, crm2 gives A again and C; the failing link comes first.
+            using (var form = Start(Server + "crm2", Server + "missing", Server + "crm1"))
+            {
+                var tray = Get<NotifyIcon>(form, "notifyIcon1");
+                var shown = new List<string>();
+                WaitFor(() =>
+                {
+                    var balloon = tray.BalloonTipTitle + ": " + tray.BalloonTipText;
+                    if (tray.BalloonTipTitle != "" && (shown.Count == 0 || shown.Last() != balloon))
+                        shown.Add(balloon);
+                    return shown.Count == 3;
+                }, 15);
+                Assert.Equal(new[] {"Yeni görev: Müşteri ziyareti 14:00", "Yeni mesaj: Teklif onaylandı", "Hatırlatma: Toplantı 16:30"}, shown);
             }
         }
     }
