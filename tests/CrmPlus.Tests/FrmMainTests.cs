@@ -248,8 +248,8 @@ namespace CrmPlus.Tests
         [Fact]
         public void Notifications_EachDistinctShownOnce_FailingLinkSkipped()
         {
-            // crm1 gives A and B, crm2 gives A again and C; the failing link comes first.
-            using (var form = Start(Server + "crm2", Server + "missing", Server + "crm1"))
+            // crm1 gives A and B, crm2 gives A again and C; the failing link is polled first.
+            using (var form = Start(Server + "crm2", Server + "bad", Server + "crm1"))
             {
                 var tray = Get<NotifyIcon>(form, "notifyIcon1");
                 var shown = new List<string>();
