@@ -16,6 +16,9 @@ namespace CrmPlus
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon leaves out the container it is given, and a tray icon left undisposed
+                // keeps Mono from ending; so it is disposed here as well.
+                notifyIcon1.Dispose();
             }
             base.Dispose(disposing);
         }
