@@ -225,6 +225,7 @@ namespace CrmPlus.Tests
                 finally
                 {
                     Environment.SetEnvironmentVariable("PATH", path);
+                    Directory.Delete(dir, true);
                 }
             }
         }
