@@ -38,21 +38,27 @@ namespace CrmPlus
 
             // CEF Initialize 
             var settings = new CefSettings();
+            Cef.EnableHighDPISupport();
             // CefSharp has to be initialized before any ChromiumWebBrowser is created in Navigate.
             Cef.Initialize(settings);
-            Cef.EnableHighDPISupport();
-            using (var client = new WebClient())
+            try
             {
-                // This download runs synchronously on the UI thread before the form is shown, and
-                // nothing here catches a network failure, so a failure propagates out of the
-                // constructor.
-                var json = client.DownloadData(System.Configuration.ConfigurationManager.AppSettings["SettingsUrl"]);
-                var options = JsonConvert.DeserializeObject<Settings>(Encoding.UTF8.GetString(json));
-                lblVersion.Caption = "v" + options.Version + " (" + options.VersionDate + ")";
-                Text = options.Title;
-                // The settings file's Url replaces the hard-coded address set above; a null Url
-                // leaves _defaultUrl null.
-                _defaultUrl = options.Url;
+                using (var client = new WebClient())
+                {
+                    // This download runs synchronously on the UI thread before the form is shown. A
+                    // failure is written to the console, and the title and address above stay.
+                    var json = client.DownloadData(System.Configuration.ConfigurationManager.AppSettings["SettingsUrl"]);
+                    var options = JsonConvert.DeserializeObject<Settings>(Encoding.UTF8.GetString(json));
+                    lblVersion.Caption = "v" + options.Version + " (" + options.VersionDate + ")";
+                    Text = options.Title;
+                    // The settings file's Url replaces the hard-coded address set above; a null Url
+                    // leaves _defaultUrl null.
+                    _defaultUrl = options.Url;
+                }
+            }
+            catch (Exception x)
+            {
+                Console.WriteLine(x.Message);
             }
 
             // This runs after the settings load, so the list box is filled only once _defaultUrl
@@ -100,8 +106,9 @@ namespace CrmPlus
 
         private void Navigate()
         {
-            // Clearing the panel removes the previous browser before a new one is added, so only
-            // one browser is ever docked in the panel.
+            // The previous browser is disposed and the panel cleared before a new one is added, so
+            // only one browser is ever docked in the panel.
+            foreach (var control in pnlRight.Controls.Cast<Control>().ToArray()) control.Dispose();
             pnlRight.Controls.Clear();
             // A value without an http or https scheme, including an empty one, falls back to
             // _defaultUrl. A null _url makes Regex.IsMatch throw.
@@ -128,10 +135,9 @@ namespace CrmPlus
                 var urlListKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\CrmViewer");
 
                 if (urlListKey == null) return;
-                // The list is stored as a single string with one URL per line. GetValue returns
-                // null when "UrlList" is absent, so ToString throws, and the catch shows that
-                // message.
-                meLinks.Text = urlListKey.GetValue("UrlList").ToString().Trim();
+                // The list is stored as a single string with one URL per line; an absent "UrlList"
+                // reads as an empty list.
+                meLinks.Text = urlListKey.GetValue("UrlList", string.Empty).ToString().Trim();
                 lbLinks.DataSource = meLinks.Text
                     .Split(new string[] {Environment.NewLine}, StringSplitOptions.RemoveEmptyEntries);
                 urlListKey.Close();
@@ -220,6 +226,8 @@ namespace CrmPlus
 
         private void btnClose_Click(object sender, EventArgs e)
         {
+            // Cancelling an edit puts the list's links back into the memo.
+            if (meLinks.Visible) meLinks.Lines = (string[]) lbLinks.DataSource ?? new string[0];
             lbLinks.Visible = true;
             meLinks.Visible = false;
             pnlLeft.Visible = false;
@@ -246,9 +254,10 @@ namespace CrmPlus
                 var notificationList = new List<Notification>();
                 using (var client = new WebClient {Encoding = Encoding.UTF8})
                 {
-                    // Every list entry is polled. Failures are written to the console and skipped,
-                    // so one bad address does not stop the others.
-                    foreach (string link in lbLinks.Items)
+                    // Every list entry is polled, from a copy of the list, which the user may save
+                    // meanwhile. Failures are written to the console and skipped, so one bad address
+                    // does not stop the others.
+                    foreach (var link in lbLinks.Items.Cast<string>().ToArray())
                     {
                         try
                         {

@@ -115,11 +115,13 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A list box that keeps its SortOrder with a DataSource too, which a Windows Forms ListBox refuses:
-    /// the bound items are sorted by their text before they reach the base list.
+    /// the bound items are sorted by their text before they reach the base list, and DataSource gives
+    /// back what it was set to.
     /// </summary>
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         private BorderStyles borderStyle;
+        private object dataSource;
 
         public SortOrder SortOrder { get; set; }
 
@@ -135,8 +137,12 @@ namespace DevExpress.XtraEditors
 
         public new object DataSource
         {
-            get => base.DataSource;
-            set => base.DataSource = SortOrder == SortOrder.None || !(value is IEnumerable items) ? value : Sort(items.Cast<object>());
+            get => dataSource;
+            set
+            {
+                dataSource = value;
+                base.DataSource = SortOrder == SortOrder.None || !(value is IEnumerable items) ? value : Sort(items.Cast<object>());
+            }
         }
 
         private object[] Sort(System.Collections.Generic.IEnumerable<object> items)

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,6 +52,16 @@ namespace CrmPlus.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Sends every request through a proxy that nothing listens on, as if the machine were offline.
+        /// </summary>
+        private class Offline : IWebProxy
+        {
+            public ICredentials Credentials { get; set; }
+            public Uri GetProxy(Uri destination) => new Uri("http://127.0.0.1:1/");
+            public bool IsBypassed(Uri host) => false;
+        }
+
         private static bool WaitFor(Func<bool> done, int seconds = 5)
         {
             var end = DateTime.Now.AddSeconds(seconds);
@@ -62,12 +74,27 @@ namespace CrmPlus.Tests
         }
 
         [Fact]
-        public void Start_ShowsTitleAndVersionFromSettings()
+        public void Start_ShowsTitleAndVersionFromSettings_OrStartsWithoutThem()
         {
             using (var form = Start())
             {
                 Assert.Equal("CrmPlus - Yerel Sunucu", form.Text);
                 Assert.Equal("v1.2.0 (01.12.2026)", Get<BarStaticItem>(form, "lblVersion").Caption);
+            }
+
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new Offline();
+            try
+            {
+                using (var form = Start(Server + "crm1"))
+                {
+                    Assert.Equal("CrmPlus", form.Text);
+                    Assert.Equal(new[] {Server + "crm1"}, Get<ListBox>(form, "lbLinks").Items.Cast<string>());
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
             }
         }
 
@@ -173,6 +200,11 @@ namespace CrmPlus.Tests
                 list.SelectedIndex = 2;
                 Application.DoEvents();
                 Assert.Same(browser, Assert.Single(right.Controls.Cast<Control>()));
+
+                list.SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal(Server + "a?crm", Assert.Single(right.Controls.Cast<Control>()).Text);
+                Assert.True(browser.IsDisposed);
             }
         }
 
@@ -262,6 +294,22 @@ namespace CrmPlus.Tests
                     return shown.Count == 3;
                 }, 15);
                 Assert.Equal(new[] {"Yeni görev: Müşteri ziyareti 14:00", "Yeni mesaj: Teklif onaylandı", "Hatırlatma: Toplantı 16:30"}, shown);
+            }
+
+            // A link that answers late holds the poll while the user saves the links; the poll then
+            // goes on to crm2. The slow link's port (32768 and up) sorts it first.
+            var slow = new TcpListener(IPAddress.Loopback, 0);
+            slow.Start();
+            using (var form = Start("http://127.0.0.1:" + ((IPEndPoint) slow.LocalEndpoint).Port, Server + "crm2"))
+            {
+                var request = slow.AcceptTcpClientAsync();
+                Assert.True(request.Wait(5000));
+                Click(Get<Control>(form, "lblSettings"));
+                Click(Get<Control>(form, "btnAdd"));
+                Click(Get<Control>(form, "btnAdd"));
+                request.Result.Close();
+                slow.Stop();
+                Assert.True(WaitFor(() => Get<NotifyIcon>(form, "notifyIcon1").BalloonTipText == "Toplantı 16:30", 10));
             }
         }
     }
