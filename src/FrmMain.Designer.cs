@@ -45,7 +45,7 @@ namespace CrmPlus
             this.pnlMiddle = new DevExpress.XtraEditors.PanelControl();
             this.lbLinks = new DevExpress.XtraEditors.ListBoxControl();
             this.meLinks = new DevExpress.XtraEditors.MemoEdit();
-            this.btnBottom = new DevExpress.XtraEditors.PanelControl();
+            this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
             this.pnlTop = new DevExpress.XtraEditors.PanelControl();
@@ -68,8 +68,8 @@ namespace CrmPlus
             this.pnlMiddle.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lbLinks)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.meLinks.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnBottom)).BeginInit();
-            this.btnBottom.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBottom)).BeginInit();
+            this.pnlBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnBrowser)).BeginInit();
@@ -173,7 +173,7 @@ namespace CrmPlus
             this.pnlLeft.Appearance.Options.UseBackColor = true;
             this.pnlLeft.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlLeft.Controls.Add(this.pnlMiddle);
-            this.pnlLeft.Controls.Add(this.btnBottom);
+            this.pnlLeft.Controls.Add(this.pnlBottom);
             this.pnlLeft.Controls.Add(this.pnlTop);
             this.pnlLeft.Location = new System.Drawing.Point(0, 39);
             this.pnlLeft.Name = "pnlLeft";
@@ -212,16 +212,16 @@ namespace CrmPlus
             this.meLinks.Size = new System.Drawing.Size(262, 497);
             this.meLinks.TabIndex = 1;
             // 
-            // btnBottom
+            // pnlBottom
             // 
-            this.btnBottom.Controls.Add(this.btnClose);
-            this.btnBottom.Controls.Add(this.btnAdd);
-            this.btnBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.btnBottom.Location = new System.Drawing.Point(2, 573);
-            this.btnBottom.Name = "btnBottom";
-            this.btnBottom.Padding = new System.Windows.Forms.Padding(5);
-            this.btnBottom.Size = new System.Drawing.Size(276, 48);
-            this.btnBottom.TabIndex = 1;
+            this.pnlBottom.Controls.Add(this.btnClose);
+            this.pnlBottom.Controls.Add(this.btnAdd);
+            this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlBottom.Location = new System.Drawing.Point(2, 573);
+            this.pnlBottom.Name = "pnlBottom";
+            this.pnlBottom.Padding = new System.Windows.Forms.Padding(5);
+            this.pnlBottom.Size = new System.Drawing.Size(276, 48);
+            this.pnlBottom.TabIndex = 1;
             // 
             // btnClose
             // 
@@ -350,8 +350,8 @@ namespace CrmPlus
             this.pnlMiddle.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.lbLinks)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.meLinks.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnBottom)).EndInit();
-            this.btnBottom.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBottom)).EndInit();
+            this.pnlBottom.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).EndInit();
             this.pnlTop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.btnBrowser)).EndInit();
@@ -371,7 +371,7 @@ namespace CrmPlus
         private DevExpress.XtraEditors.LabelControl lblSettings;
         private DevExpress.XtraEditors.LabelControl lblSpace;
         private DevExpress.XtraEditors.PanelControl pnlMiddle;
-        private DevExpress.XtraEditors.PanelControl btnBottom;
+        private DevExpress.XtraEditors.PanelControl pnlBottom;
         private DevExpress.XtraEditors.PanelControl pnlTop;
         private DevExpress.XtraEditors.ListBoxControl lbLinks;
         private DevExpress.XtraEditors.SimpleButton btnAdd;
