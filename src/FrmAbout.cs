@@ -52,11 +52,11 @@ namespace CrmPlus
             this.chromiumWebBrowser1.Dock = DockStyle.Fill;
             this.chromiumWebBrowser1.Location = new Point(0, 0);
             this.chromiumWebBrowser1.Name = "chromiumWebBrowser1";
-            this.chromiumWebBrowser1.Size = new Size(0x202, 0x164);
+            this.chromiumWebBrowser1.Size = new Size(514, 356);
             this.chromiumWebBrowser1.TabIndex = 0;
             base.AutoScaleDimensions = new SizeF(7f, 16f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x202, 0x164);
+            base.ClientSize = new Size(514, 356);
             base.Controls.Add(this.chromiumWebBrowser1);
             base.IconOptions.Image = (Image)resources.GetObject("FrmAbout.IconOptions.Image");
             base.Name = "FrmAbout";
