@@ -15,7 +15,6 @@ using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json;
-using Cursor = System.Windows.Forms.Cursor;
 
 namespace CrmPlus
 {
@@ -126,7 +125,7 @@ namespace CrmPlus
             pnlLeft.Visible = !pnlLeft.Visible;
         }
 
-        #region Events
+        #region Url list
 
         private void GetUrlList()
         {
@@ -335,7 +334,7 @@ namespace CrmPlus
         private void btnAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
             var frmAbout = new FrmAbout();
-            var result = frmAbout.ShowDialog(this);
+            frmAbout.ShowDialog(this);
         }
 
         private void lbLinks_Click(object sender, EventArgs e)
